@@ -20,6 +20,7 @@ namespace WindowsFormsApplication2
             while (活动次数 > 当前次数)
             {
                 当前次数++;
+                返回信息 = "";
                 string 活动范围 = 文本_取出中间文本(get活动范围, "范围" + 到文本(当前次数) + ":{", "}");
                 string 完成任务 = 文本_取出中间文本(活动范围, "任务：", "。");
                 string 附加参数 = 文本_取出中间文本(活动范围, "附加参数：", "。");
@@ -329,7 +330,7 @@ namespace WindowsFormsApplication2
                 string before12 = 文本_取出中间文本(绑定大区地址, "&checkparam=", "&");
                 绑定大区地址 = 子文本替换(绑定大区地址, before12, 局checkparam);
                 string before13 = 文本_取出中间文本(绑定大区地址, "partition=", "&");
-                绑定大区地址 = 子文本替换(绑定大区地址, before13, this.大区名称);
+                绑定大区地址 = 子文本替换(绑定大区地址, before13, this.大区编号);
                 string text5;
                 if (绑定大区类型 == "post")
                 {
@@ -465,7 +466,7 @@ namespace WindowsFormsApplication2
             if (execstr != "")
             {
                 string[] array = 分割文本(execstr, "}");
-                int num = array.Length - 1;
+                int num = array.Length;
                 for (int num2 = 0; num2 < num; num2++)
                 {
                     string d = array[num2];
