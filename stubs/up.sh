@@ -17,5 +17,5 @@ cert-sync --user "$tls/ca.crt" > /dev/null
 python3 "$STUBS/server/server.py" "$STUB_PORT" "$tls/server.crt" "$tls/server.key" 2>> "$STUBS/server/server.log" &
 STUB_PID=$!
 for _ in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$STUB_PORT) 2>/dev/null && break; sleep 0.1; done
-STUB_ENV=(http_proxy=http://127.0.0.1:$STUB_PORT https_proxy=http://127.0.0.1:$STUB_PORT LANG=zh_CN.GBK LC_ALL=zh_CN.GBK)
+STUB_ENV=(DOTNET_CLI_UI_LANGUAGE=en http_proxy=http://127.0.0.1:$STUB_PORT https_proxy=http://127.0.0.1:$STUB_PORT LANG=zh_CN.GBK LC_ALL=zh_CN.GBK)
 stubs_down() { kill "$STUB_PID" 2>/dev/null; wait "$STUB_PID" 2>/dev/null; }
