@@ -951,12 +951,11 @@ namespace WindowsFormsApplication2
         public int 取音乐长度()
         {
             string result = new string('\0', 32);
-            // MCI writes its reply into the 32-character buffer; the padding nulls are trimmed before
-            // parsing. A reply that does not parse, such as an empty buffer when nothing is open,
-            // makes this method return 0.
+            // MCI writes its reply into the 32-character buffer. A reply that does not parse, such
+            // as an empty buffer when nothing is open, makes this method return 0.
             MciSendString("status tutorial length", result, 32, IntPtr.Zero);
             int length;
-            if (int.TryParse(result.TrimEnd('\0'), out length))
+            if (int.TryParse(result, out length))
             {
                 return length;
             }

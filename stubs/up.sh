@@ -14,6 +14,10 @@ if [ ! -f "$tls/server.crt" ]; then
   openssl x509 -req -in "$tls/server.csr" -CA "$tls/ca.crt" -CAkey "$tls/ca.key" -CAcreateserial -days 3650 -extfile "$tls/ext.cnf" -out "$tls/server.crt" 2>/dev/null
 fi
 cert-sync --user "$tls/ca.crt" > /dev/null
+if (exec 3<>/dev/tcp/127.0.0.1/$STUB_PORT) 2>/dev/null; then
+  echo "port $STUB_PORT is in use: stop what listens there or set STUB_PORT" >&2
+  return 1
+fi
 python3 "$STUBS/server/server.py" "$STUB_PORT" "$tls/server.crt" "$tls/server.key" 2>> "$STUBS/server/server.log" &
 STUB_PID=$!
 for _ in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$STUB_PORT) 2>/dev/null && break; sleep 0.1; done

@@ -102,9 +102,14 @@ namespace WindowsFormsApplication2.Tests
         }
 
         /// <summary>Types the account into the address of the sign-in page, as its text asks, and waits for the result.</summary>
-        public void SignIn(string qq, string password)
+        public void WaitForSignInPage()
         {
             WaitFor(() => Get<MiniBlinkPinvoke.BlinkBrowser>("blinkBrowser1").HTML?.Contains("QQ") == true);
+        }
+
+        public void SignIn(string qq, string password)
+        {
+            WaitForSignInPage();
             Ui(() => Get<MiniBlinkPinvoke.BlinkBrowser>("blinkBrowser1").Url += "&u=" + qq + "&p=" + password);
         }
 
@@ -115,7 +120,7 @@ namespace WindowsFormsApplication2.Tests
             WaitFor(() => Get<string[]>("area").Length == 42);
             Ui(() => Get<ComboBox>("组合框1").SelectedIndex = region);
             Click("按钮_绑定大区");
-            WaitFor(() => Get<string>("角色名") != "" || Text("登陆提示").Contains("没有"));
+            WaitFor(() => !Text("登陆提示").StartsWith("登入成功"));
         }
 
         /// <summary>Signs in, binds the region and claims; returns the claim output once the chains end.</summary>

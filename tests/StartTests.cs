@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
@@ -41,6 +42,19 @@ namespace WindowsFormsApplication2.Tests
                 app.Click("登录账号按钮");
                 Assert.True(app.Visible("QQ登录页面"));
                 Assert.False(app.Visible("常规查询面板"));
+            }
+        }
+
+        [Fact]
+        public void DraggingALabelMovesTheBorderlessWindow()
+        {
+            using (App app = new App())
+            {
+                app.WaitForSignInPage();
+                Point window = app.Ui(() => app.Form.Location);
+                Point label = app.Ui(() => app.Get<Control>("提示登录账号标签").PointToScreen(new Point(20, 10)));
+                Process.Start("xdotool", string.Format("mousemove {0} {1} mousedown 1 sleep 0.3 mousemove {2} {3} sleep 0.3 mouseup 1", label.X, label.Y, label.X + 40, label.Y + 30)).WaitForExit();
+                app.WaitFor(() => app.Form.Location == new Point(window.X + 40, window.Y + 30), 5000);
             }
         }
 

@@ -1,0 +1,100 @@
+using System;
+using System.Net;
+using System.Threading;
+using Xunit;
+
+namespace WindowsFormsApplication2.Tests
+{
+    public class MusicAndAboutTests
+    {
+        [Fact]
+        public void MusicIconPausesAndResumesTheTrack()
+        {
+            using (App app = new App())
+            {
+                app.WaitFor(() => app.Form.取播放状态() == "playing");
+                app.Click("音乐图标");
+                Assert.Equal("paused", app.Form.取播放状态());
+                app.Click("音乐图标");
+                Assert.Equal("playing", app.Form.取播放状态());
+            }
+        }
+
+        [Fact]
+        public void WhenATrackEndsAnotherStarts()
+        {
+            Environment.SetEnvironmentVariable("MCI_TRACK_LENGTH_MS", "1500");
+            try
+            {
+                using (App app = new App())
+                {
+                    app.WaitFor(() => app.Form.取音乐长度() == 1500);
+                    Thread.Sleep(3000);
+                    app.WaitFor(() => app.Form.取播放状态() == "playing" && app.Form.取当前播放位置() < 1000, 5000);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MCI_TRACK_LENGTH_MS", null);
+            }
+        }
+
+        [Fact]
+        public void AboutPageShowsTheBackEndsUsageFiguresAndLinksTheSite()
+        {
+            using (App app = new App())
+            {
+                app.WaitFor(() => app.Get<string>("服务器文本") != "");
+                app.Click("关于助手按钮");
+                Assert.True(app.Visible("关于助手介绍"));
+                Assert.Matches("^当前在线：[1-9][0-9]*\r\n\r\n今日使用：[1-9][0-9]*\r\n\r\n昨日使用：[0-9]+$", app.Text("统计输出"));
+                // Mono refuses Process.Start(url) here; the refusal shows the click reached 打开指定网址.
+                Exception refused = Record.Exception(() => app.Click("软件官网地址首页标签"));
+                Assert.Contains("打开指定网址", refused.ToString());
+            }
+        }
+
+        [Fact]
+        public void WithoutTheBackEndTheEmergencyLinkShows()
+        {
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new BackEndDown(proxy);
+            try
+            {
+                using (App app = new App())
+                {
+                    app.WaitFor(() => app.Visible("应急标签"));
+                    Assert.Equal("", app.Get<string>("服务器文本"));
+                    app.WaitFor(() => app.Form.取播放状态() == "playing");
+                }
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
+            }
+        }
+
+        /// <summary>The stand-in proxy for every host but the program's back end, which gets a closed port.</summary>
+        private sealed class BackEndDown : IWebProxy
+        {
+            private readonly IWebProxy proxy;
+
+            public BackEndDown(IWebProxy proxy)
+            {
+                this.proxy = proxy;
+            }
+
+            public ICredentials Credentials { get; set; }
+
+            public Uri GetProxy(Uri destination)
+            {
+                return destination.Host == "yyk.obbefen.example" ? new Uri("http://127.0.0.1:1") : proxy.GetProxy(destination);
+            }
+
+            public bool IsBypassed(Uri host)
+            {
+                return false;
+            }
+        }
+    }
+}
