@@ -7,8 +7,9 @@ STUBS=$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)
 STUB_PORT=${STUB_PORT:-18080}
 tls=$STUBS/server/tls
 if [ ! -f "$tls/server.crt" ]; then
+  # A new name for each new CA: cert-sync --user then replaces the one trusted before.
   mkdir -p "$tls"
-  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Stand-in CA" -keyout "$tls/ca.key" -out "$tls/ca.crt" 2>/dev/null
+  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Stand-in CA $(date +%s%N)" -keyout "$tls/ca.key" -out "$tls/ca.crt" 2>/dev/null
   openssl req -newkey rsa:2048 -nodes -subj "/CN=stand-in" -keyout "$tls/server.key" -out "$tls/server.csr" 2>/dev/null
   printf 'subjectAltName=DNS:*.qq.com,DNS:*.game.qq.com,DNS:*.ams.game.qq.com,DNS:*.aci.game.qq.com,DNS:*.ptlogin2.qq.com,DNS:*.djduoduo.com,DNS:*.qlogo.cn,DNS:*.obbefen.example\n' > "$tls/ext.cnf"
   openssl x509 -req -in "$tls/server.csr" -CA "$tls/ca.crt" -CAkey "$tls/ca.key" -CAcreateserial -days 3650 -extfile "$tls/ext.cnf" -out "$tls/server.crt" 2>/dev/null
