@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace WindowsFormsApplication2.Tests
@@ -66,6 +67,8 @@ namespace WindowsFormsApplication2.Tests
                     app.WaitFor(() => app.Visible("应急标签"));
                     Assert.Equal("", app.Get<string>("服务器文本"));
                     app.WaitFor(() => app.Form.取播放状态() == "playing");
+                    Exception refused = Record.Exception(() => app.Raise("应急标签", "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null)));
+                    Assert.Contains("打开指定网址", refused.ToString());
                 }
             }
             finally
