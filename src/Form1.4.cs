@@ -173,7 +173,7 @@ namespace WindowsFormsApplication2
 
         private void 应急标签_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            打开指定网址("http://" + this.软件官网地址首页标签.Text);
+            软件官网地址首页标签_Click(sender, e);
         }
 
         private void 音乐图标_Click_1(object sender, EventArgs e)
@@ -216,20 +216,21 @@ namespace WindowsFormsApplication2
             this.QQ大头像.Image = this.QQ头像.Image;
             this.QQ头像.Visible = true;
             string 资料 = 编码_usc2到ansi(await 取网页源码3("https://apps.game.qq.com/cf/userinfo.php?uin=" + this.QQ + "&g_tk=" + this.GTK, this.cookies, ""));
-            this.QQ昵称标签.Text = 文本_取出中间文本(资料, "nick" + 引号 + ":" + 引号, 引号);
+            Func<string, string> 取资料 = 名称 => 文本_取出中间文本(资料, 名称 + 引号 + ":" + 引号, 引号);
+            this.QQ昵称标签.Text = 取资料("nick");
             this.QQ昵称标签.Visible = true;
-            VIP等级 = 文本_取出中间文本(资料, "vip_level" + 引号 + ":" + 引号, 引号);
-            VIP到期时间 = 文本_取出中间文本(资料, "vip_expire" + 引号 + ":" + 引号, 引号);
-            VIP当前的每天成长值 = 文本_取出中间文本(资料, "vip_speed" + 引号 + ":" + 引号, 引号);
-            VIP总成长值 = 文本_取出中间文本(资料, "vip_growth" + 引号 + ":" + 引号, 引号);
-            下个VIP等级需要成长值 = 文本_取出中间文本(资料, "vip_next" + 引号 + ":" + 引号, 引号);
-            到下个VIP等级需要成长值 = 文本_取出中间文本(资料, "vip_need" + 引号 + ":" + 引号, 引号);
-            到下个VIP等级需要天 = 文本_取出中间文本(资料, "vip_days" + 引号 + ":" + 引号, 引号);
-            心悦称号 = 文本_取出中间文本(资料, "xy_title" + 引号 + ":" + 引号, 引号);
-            心悦成长值 = 文本_取出中间文本(资料, "xy_growth" + 引号 + ":" + 引号, 引号);
-            心悦距离升级成长值 = 文本_取出中间文本(资料, "xy_need" + 引号 + ":" + 引号, 引号);
-            心悦到期时间 = 文本_取出中间文本(资料, "xy_expire" + 引号 + ":" + 引号, 引号);
-            绿色联盟到期时间 = 文本_取出中间文本(资料, "green_expire" + 引号 + ":" + 引号, 引号);
+            VIP等级 = 取资料("vip_level");
+            VIP到期时间 = 取资料("vip_expire");
+            VIP当前的每天成长值 = 取资料("vip_speed");
+            VIP总成长值 = 取资料("vip_growth");
+            下个VIP等级需要成长值 = 取资料("vip_next");
+            到下个VIP等级需要成长值 = 取资料("vip_need");
+            到下个VIP等级需要天 = 取资料("vip_days");
+            心悦称号 = 取资料("xy_title");
+            心悦成长值 = 取资料("xy_growth");
+            心悦距离升级成长值 = 取资料("xy_need");
+            心悦到期时间 = 取资料("xy_expire");
+            绿色联盟到期时间 = 取资料("green_expire");
             this.VIP.Visible = VIP等级 != "";
             this.VIPclass图标.Visible = VIP等级 != "";
             this.心悦图标.Visible = 心悦称号 != "";
