@@ -1013,7 +1013,7 @@ namespace WindowsFormsApplication2
 
         public async void 切换歌曲()
         {
-            取随机 = 取随机数(0, 歌曲总数 - 1);
+            取随机 = 取随机数(0, Math.Max(Math.Min(歌曲总数, 分割歌曲数据.Length) - 1, 0));
 
             if ((分割歌曲数据.Length - 1) > 0)
             {

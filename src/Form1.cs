@@ -196,6 +196,7 @@ namespace WindowsFormsApplication2
                 string[] 计次id = 分割文本(postid, "·");
                 for (int 计次 = 0; 计次 < 计次id.Length; 计次++)
                 {
+                    输出信息 = "";
                     string before9 = 文本_取出中间文本(data, "&iFlowId=", "&");
                     data = 子文本替换(data, before9, 计次id[计次]);
                     string text;

@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -165,6 +166,31 @@ namespace WindowsFormsApplication2.Tests
                 Ui(() => Form.Close());
             }
             thread.Join(10000);
+        }
+    }
+
+    /// <summary>The stand-in proxy for every address but those that hold a given text, which get a closed port.</summary>
+    public sealed class Unreachable : IWebProxy
+    {
+        private readonly IWebProxy proxy;
+        private readonly string part;
+
+        public Unreachable(IWebProxy proxy, string part)
+        {
+            this.proxy = proxy;
+            this.part = part;
+        }
+
+        public ICredentials Credentials { get; set; }
+
+        public Uri GetProxy(Uri destination)
+        {
+            return destination.AbsoluteUri.Contains(part) ? new Uri("http://127.0.0.1:1") : proxy.GetProxy(destination);
+        }
+
+        public bool IsBypassed(Uri host)
+        {
+            return false;
         }
     }
 }

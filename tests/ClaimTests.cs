@@ -1,3 +1,4 @@
+using System.Net;
 using Xunit;
 
 namespace WindowsFormsApplication2.Tests
@@ -55,6 +56,27 @@ namespace WindowsFormsApplication2.Tests
                 Assert.Contains("[登录有礼]{\"ret\":600,\"msg\":\"非常抱歉，请先登录！\"}\n", output);
                 Assert.Contains("[新春礼包]非常抱歉，请先登录！\n", output);
                 Assert.Contains("[回流有礼]非常抱歉，请先登录！\n", output);
+            }
+        }
+
+        [Fact]
+        public void APostThatGetsNoAnswerRepeatsNoEarlierLine()
+        {
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new Unreachable(proxy, "iActivityId=704");
+            try
+            {
+                using (App app = new App())
+                {
+                    // 新春礼包's two packages each give one line, granted or claimed already; 周末狂欢's three get no answer.
+                    string output = app.Claim("87654321", "pass8765", 2);
+                    Assert.Equal(2, output.Split(new[] { "[新春礼包]" }, System.StringSplitOptions.None).Length - 1);
+                    Assert.DoesNotContain("[周末狂欢]", output);
+                }
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
             }
         }
     }

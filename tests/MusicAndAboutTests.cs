@@ -41,6 +41,23 @@ namespace WindowsFormsApplication2.Tests
         }
 
         [Fact]
+        public void EachLoadOfTheChartStartsOneOfItsTracks()
+        {
+            using (App app = new App())
+            {
+                // The chart's count (8) is larger than the page of 4 that comes with it.
+                for (int i = 0; i < 10; i++)
+                {
+                    app.WaitFor(() => app.Form.取播放状态() == "playing", 5000);
+                    Assert.StartsWith("http://www.djduoduo.com/dj/", app.Get<string>("播放地址"));
+                    app.Ui(() => app.Form.停止播放());
+                    app.Set("播放地址", "");
+                    app.Call("加载音乐");
+                }
+            }
+        }
+
+        [Fact]
         public void AboutPageShowsTheBackEndsUsageFiguresAndLinksTheSite()
         {
             using (App app = new App())
@@ -59,7 +76,7 @@ namespace WindowsFormsApplication2.Tests
         public void WithoutTheBackEndTheEmergencyLinkShows()
         {
             IWebProxy proxy = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new BackEndDown(proxy);
+            WebRequest.DefaultWebProxy = new Unreachable(proxy, "yyk.obbefen.example");
             try
             {
                 using (App app = new App())
@@ -74,29 +91,6 @@ namespace WindowsFormsApplication2.Tests
             finally
             {
                 WebRequest.DefaultWebProxy = proxy;
-            }
-        }
-
-        /// <summary>The stand-in proxy for every host but the program's back end, which gets a closed port.</summary>
-        private sealed class BackEndDown : IWebProxy
-        {
-            private readonly IWebProxy proxy;
-
-            public BackEndDown(IWebProxy proxy)
-            {
-                this.proxy = proxy;
-            }
-
-            public ICredentials Credentials { get; set; }
-
-            public Uri GetProxy(Uri destination)
-            {
-                return destination.Host == "yyk.obbefen.example" ? new Uri("http://127.0.0.1:1") : proxy.GetProxy(destination);
-            }
-
-            public bool IsBypassed(Uri host)
-            {
-                return false;
             }
         }
     }

@@ -334,7 +334,8 @@ class Handler(http.server.BaseHTTPRequestHandler):
     def music_list(self):
         size = DATA['music_page_size']
         page = DATA['tracks'][int(self.query.get('pn', '0') or 0) * size:][:size]
-        self.json({'count': len(page), 'pn': self.query.get('pn'), 'List': page})
+        # count is the whole chart's, as a paged list gives it, not the page's.
+        self.json({'count': len(DATA['tracks']), 'pn': self.query.get('pn'), 'List': page})
 
     def music_convert(self):
         track = next((t for t in DATA['tracks'] if str(t['Id']) == self.query.get('id')), None)
