@@ -190,11 +190,11 @@ namespace WindowsFormsApplication2
             }
             else if (Class == "26")
             {
-                Title = ("上士");
+                Title = ("上士5");
             }
             else if (Class == "27")
             {
-                Title = ("上士");
+                Title = ("上士6");
             }
             else if (Class == "28")
             {
@@ -314,7 +314,7 @@ namespace WindowsFormsApplication2
             }
             else if (Class == "57")
             {
-                Title = ("少校");
+                Title = ("少校6");
             }
             else if (Class == "58")
             {
@@ -675,7 +675,7 @@ namespace WindowsFormsApplication2
                             {
                                 webrequest.UserAgent = temp[1];
                             }
-                            else if (寻找文本(temp[0], "ContentType ", 0, false) != -1)
+                            else if (寻找文本(temp[0], "ContentType", 0, false) != -1)
                             {
                                 webrequest.ContentType = temp[1];
                             }
@@ -754,7 +754,7 @@ namespace WindowsFormsApplication2
                             {
                                 request.UserAgent = temp[1];
                             }
-                            else if (寻找文本(temp[0], "ContentType ", 0, false) != -1)
+                            else if (寻找文本(temp[0], "ContentType", 0, false) != -1)
                             {
                                 request.ContentType = temp[1];
                             }
