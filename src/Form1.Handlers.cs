@@ -19,7 +19,7 @@ namespace WindowsFormsApplication2
         public string QQ = "", skey = "", GTK = "", cookies = "";
         public string 大区编号 = "", 大区名称 = "", 角色名 = "", Class = "", checkparam = "", md5str = "";
         public string[] area = new string[0];
-        public Thread CF活动线程, gg线程;
+        public Thread CF活动线程, 广告线程;
         public string 取歌曲数据 = "", 播放地址 = "";
         public int 歌曲总数, 取随机;
         public string[] 分割歌曲数据 = new string[0];

@@ -13,7 +13,7 @@ namespace WindowsFormsApplication2
         public async void 特殊get活动()
         {
             string 返回信息 = "";
-            string ys = "";
+            string 颜色 = "";
             string get活动范围 = 文本_取出中间文本(this.服务器文本, "GET活动范围【", "】");
             int 活动次数 = 到整数(文本_取出中间文本(this.服务器文本, "GET活动次数:", "。"));
             int 当前次数 = 0;
@@ -96,16 +96,16 @@ namespace WindowsFormsApplication2
                     if (寻找文本(data, 文本_取出中间文本(活动范围, "if" + 到文本(i) + "：", "\\"), 0, false) != -1)
                     {
                         返回信息 = title + 文本_取出中间文本(活动范围, 文本_取出中间文本(活动范围, "if" + 到文本(i) + "：", "\\") + "\\", "@");
-                        ys = 文本_取出中间文本(活动范围, "@" + 到文本(i), "。");
+                        颜色 = 文本_取出中间文本(活动范围, "@" + 到文本(i), "。");
                         break;
                     }
                 }
                 if (返回信息 == "")
                 {
                     返回信息 = title + data;
-                    ys = "B";
+                    颜色 = "B";
                 }
-                if (ys == "R")
+                if (颜色 == "R")
                 {
                     this.超级编辑框_输出.Invoke(new MethodInvoker(() => this.超级编辑框_加入文本(this.超级编辑框_输出, 返回信息, Color.Red, true)));
                 }
@@ -199,66 +199,38 @@ namespace WindowsFormsApplication2
                     输出信息 = "";
                     string before9 = 文本_取出中间文本(data, "&iFlowId=", "&");
                     data = 子文本替换(data, before9, 计次id[计次]);
-                    string text;
+                    string 返回数据;
                     if (附加参数 != "")
                     {
                         附加参数 = 子文本替换(附加参数, "", url);
-                        text = await this.发送网络数据(url, data, this.cookies, 附加参数);
+                        返回数据 = await this.发送网络数据(url, data, this.cookies, 附加参数);
                     }
                     else
                     {
-                        text = await this.发送网络数据(url, data, this.cookies, "");
+                        返回数据 = await this.发送网络数据(url, data, this.cookies, "");
                     }
-                    string text2 = utf8转gb2312(编码_URL解码(text));
-                    string text3 = 文本_取出中间文本(text2, "sPackageName" + this.引号 + ":" + this.引号, this.引号);
-                    if (text3 != "")
+                    string 解码数据 = utf8转gb2312(编码_URL解码(返回数据));
+                    string 礼包名称 = 文本_取出中间文本(解码数据, "sPackageName" + this.引号 + ":" + this.引号, this.引号);
+                    if (礼包名称 != "")
                     {
-                        输出信息 = title + "恭喜你，获得了" + text3;
+                        输出信息 = title + "恭喜你，获得了" + 礼包名称;
                         this.超级编辑框_输出.Invoke(new MethodInvoker(() => this.超级编辑框_加入文本(this.超级编辑框_输出, 输出信息, Color.Red, true)));
                     }
                     else
                     {
-                        string a = 编码_usc2到ansi(text);
-                        string sMsg = 文本_取出中间文本(a, "sMsg" + this.引号 + ":" + this.引号, this.引号);
+                        string 转换数据 = 编码_usc2到ansi(返回数据);
+                        string sMsg = 文本_取出中间文本(转换数据, "sMsg" + this.引号 + ":" + this.引号, this.引号);
                         if (sMsg != "" && sMsg != "MODULE OK")
                         {
                             输出信息 = title + sMsg;
                         }
-                        else if (文本_取出中间文本(a, this.引号 + "msg" + this.引号 + ":" + this.引号, this.引号) != "")
+                        else if (文本_取出中间文本(转换数据, this.引号 + "msg" + this.引号 + ":" + this.引号, this.引号) != "")
                         {
-                            输出信息 = title + 文本_取出中间文本(a, this.引号 + "msg" + this.引号 + ":" + this.引号, this.引号);
+                            输出信息 = title + 文本_取出中间文本(转换数据, this.引号 + "msg" + this.引号 + ":" + this.引号, this.引号);
                         }
-                        else if (文本_取出中间文本(a, string.Concat(new string[]
+                        else if (文本_取出中间文本(转换数据, "iAlertSerial" + this.引号 + ":" + this.引号 + "0" + this.引号 + "," + this.引号 + "sMsg" + this.引号 + ":" + this.引号, this.引号) != "")
                         {
-                            "iAlertSerial",
-                            this.引号,
-                            ":",
-                            this.引号,
-                            "0",
-                            this.引号,
-                            ",",
-                            this.引号,
-                            "sMsg",
-                            this.引号,
-                            ":",
-                            this.引号
-                        }), this.引号) != "")
-                        {
-                            输出信息 = title + 文本_取出中间文本(a, string.Concat(new string[]
-                            {
-                                "iAlertSerial",
-                                this.引号,
-                                ":",
-                                this.引号,
-                                "0",
-                                this.引号,
-                                ",",
-                                this.引号,
-                                "sMsg",
-                                this.引号,
-                                ":",
-                                this.引号
-                            }), this.引号);
+                            输出信息 = title + 文本_取出中间文本(转换数据, "iAlertSerial" + this.引号 + ":" + this.引号 + "0" + this.引号 + "," + this.引号 + "sMsg" + this.引号 + ":" + this.引号, this.引号);
                         }
                         this.超级编辑框_输出.Invoke(new MethodInvoker(() => this.超级编辑框_加入文本(this.超级编辑框_输出, 输出信息, Color.Black, true)));
                     }
@@ -295,24 +267,23 @@ namespace WindowsFormsApplication2
                 string 完成任务 = 文本_取出中间文本(活动范围, "任务：", "。");
                 string title = 文本_取出中间文本(活动范围, "title：", "。");
                 string 取key网址 = 文本_取出中间文本(活动范围, "keyurl：", "。");
-                string text = await 取网页源码3(取key网址, this.cookies, 附加参数);
-                string text2 = 文本_取出中间文本(活动范围, "bddqurl：", "。");
-                string 局Sign = 文本_取出中间文本(text, this.引号 + "sSign" + this.引号 + ":" + this.引号, this.引号);
-                string 局sCode = 文本_取出中间文本(text, this.引号 + "sCode" + this.引号 + ":" + this.引号, this.引号);
-                string text3 = 文本_取出中间文本(text, this.引号 + "sULinkSerial" + this.引号 + ":" + this.引号, this.引号);
-                string 局sTimestamp = 文本_取出中间文本(text, this.引号 + "timestamp" + this.引号 + ":", "}");
-                string before = 文本_取出中间文本(text2, "sSign=", "&");
-                text2 = 子文本替换(text2, before, 局Sign);
-                string before2 = 文本_取出中间文本(text2, "timestamp=", "&");
-                text2 = 子文本替换(text2, before2, 局sTimestamp);
-                string before3 = 文本_取出中间文本(text2, "sCode=", "&");
-                text2 = 子文本替换(text2, before3, 局sCode);
-                string before4 = 文本_取出中间文本(text2, "area=", "&");
-                text2 = 子文本替换(text2, before4, this.大区编号);
-                string text4 = await 取网页源码3(text2, this.cookies, 附加参数);
-                string 局md5str = 文本_取出中间文本(text4, this.引号 + "md5str" + this.引号 + ":" + this.引号, this.引号);
-                string 局检查值 = 文本_取出中间文本(text4, this.引号 + "checkstr" + this.引号 + ":" + this.引号, this.引号);
-                string 局checkparam = 编码_URL编码(编码_URL编码(文本_取出中间文本(text4, this.引号 + "checkparam" + this.引号 + ":" + this.引号, this.引号), true), true);
+                string key数据 = await 取网页源码3(取key网址, this.cookies, 附加参数);
+                string 大区校验网址 = 文本_取出中间文本(活动范围, "bddqurl：", "。");
+                string 局Sign = 文本_取出中间文本(key数据, this.引号 + "sSign" + this.引号 + ":" + this.引号, this.引号);
+                string 局sCode = 文本_取出中间文本(key数据, this.引号 + "sCode" + this.引号 + ":" + this.引号, this.引号);
+                string 局sTimestamp = 文本_取出中间文本(key数据, this.引号 + "timestamp" + this.引号 + ":", "}");
+                string before = 文本_取出中间文本(大区校验网址, "sSign=", "&");
+                大区校验网址 = 子文本替换(大区校验网址, before, 局Sign);
+                string before2 = 文本_取出中间文本(大区校验网址, "timestamp=", "&");
+                大区校验网址 = 子文本替换(大区校验网址, before2, 局sTimestamp);
+                string before3 = 文本_取出中间文本(大区校验网址, "sCode=", "&");
+                大区校验网址 = 子文本替换(大区校验网址, before3, 局sCode);
+                string before4 = 文本_取出中间文本(大区校验网址, "area=", "&");
+                大区校验网址 = 子文本替换(大区校验网址, before4, this.大区编号);
+                string 大区校验数据 = await 取网页源码3(大区校验网址, this.cookies, 附加参数);
+                string 局md5str = 文本_取出中间文本(大区校验数据, this.引号 + "md5str" + this.引号 + ":" + this.引号, this.引号);
+                string 局检查值 = 文本_取出中间文本(大区校验数据, this.引号 + "checkstr" + this.引号 + ":" + this.引号, this.引号);
+                string 局checkparam = 编码_URL编码(编码_URL编码(文本_取出中间文本(大区校验数据, this.引号 + "checkparam" + this.引号 + ":" + this.引号, this.引号), true), true);
                 string 绑定大区地址 = 文本_取出中间文本(活动范围, "bddqdata：", "。");
                 string before5 = 文本_取出中间文本(绑定大区地址, "md5str=", "&");
                 绑定大区地址 = 子文本替换(绑定大区地址, before5, 局md5str);
@@ -332,17 +303,15 @@ namespace WindowsFormsApplication2
                 绑定大区地址 = 子文本替换(绑定大区地址, before12, 局checkparam);
                 string before13 = 文本_取出中间文本(绑定大区地址, "partition=", "&");
                 绑定大区地址 = 子文本替换(绑定大区地址, before13, this.大区编号);
-                string text5;
+                string 返回数据;
                 if (绑定大区类型 == "post")
                 {
-                    string[] array = 分割文本(绑定大区地址, "?");
-                    string text6 = await this.发送网络数据(array[0], array[1], this.cookies, "");
-                    text5 = 编码_usc2到ansi(text6);
+                    string[] 网址分段 = 分割文本(绑定大区地址, "?");
+                    返回数据 = 编码_usc2到ansi(await this.发送网络数据(网址分段[0], 网址分段[1], this.cookies, ""));
                 }
                 else
                 {
-                    string text7 = await 取网页源码3(绑定大区地址, this.cookies, "");
-                    text5 = 编码_usc2到ansi(text7);
+                    返回数据 = 编码_usc2到ansi(await 取网页源码3(绑定大区地址, this.cookies, ""));
                 }
                 string 任务领取id = 文本_取出中间文本(活动范围, "postid：", "。");
                 string[] 计次id = 分割文本(任务领取id, "·");
@@ -376,29 +345,25 @@ namespace WindowsFormsApplication2
                         附加参数 = 子文本替换(附加参数, "", 领取网址);
                         if (领取方式 == "post")
                         {
-                            string[] array2 = 分割文本(url, "?");
-                            string text8 = await this.发送网络数据(array2[0], array2[1], this.cookies, 附加参数);
-                            text5 = 编码_usc2到ansi(text8);
+                            string[] 网址分段 = 分割文本(url, "?");
+                            返回数据 = 编码_usc2到ansi(await this.发送网络数据(网址分段[0], 网址分段[1], this.cookies, 附加参数));
                         }
                         else
                         {
-                            string text9 = await 取网页源码3(url, this.cookies, 附加参数);
-                            text5 = 编码_usc2到ansi(text9);
+                            返回数据 = 编码_usc2到ansi(await 取网页源码3(url, this.cookies, 附加参数));
                         }
                     }
                     else if (领取方式 == "post")
                     {
-                        string[] array3 = 分割文本(url, "?");
-                        string text10 = await this.发送网络数据(array3[0], array3[1], this.cookies, "");
-                        text5 = 编码_usc2到ansi(text10);
+                        string[] 网址分段 = 分割文本(url, "?");
+                        返回数据 = 编码_usc2到ansi(await this.发送网络数据(网址分段[0], 网址分段[1], this.cookies, ""));
                     }
                     else
                     {
-                        string text11 = await 取网页源码3(url, this.cookies, "");
-                        text5 = 编码_usc2到ansi(text11);
+                        返回数据 = 编码_usc2到ansi(await 取网页源码3(url, this.cookies, ""));
                     }
-                    输出信息 = title + 文本_取出中间文本(text5, "sMsg" + this.引号 + ":" + this.引号, this.引号);
-                    if (寻找文本(text5, "iRet" + this.引号 + ":0", 1, false) == -1)
+                    输出信息 = title + 文本_取出中间文本(返回数据, "sMsg" + this.引号 + ":" + this.引号, this.引号);
+                    if (寻找文本(返回数据, "iRet" + this.引号 + ":0", 1, false) == -1)
                     {
                         this.超级编辑框_输出.Invoke(new MethodInvoker(() => this.超级编辑框_加入文本(this.超级编辑框_输出, 输出信息, Color.Black, true)));
                     }
@@ -429,15 +394,7 @@ namespace WindowsFormsApplication2
                     }
                 }
             }
-            输出信息 = string.Concat(new string[]
-            {
-                this.换行符,
-                this.换行符,
-                this.换行符,
-                this.换行符,
-                this.换行符,
-                "所有活动装备领取完毕，感谢您的使用！"
-            });
+            输出信息 = this.换行符 + this.换行符 + this.换行符 + this.换行符 + this.换行符 + "所有活动装备领取完毕，感谢您的使用！";
             base.Invoke(new MethodInvoker(delegate()
             {
                 this.超级编辑框_加入文本(this.超级编辑框_输出, 输出信息, Color.Black, true);
@@ -446,72 +403,71 @@ namespace WindowsFormsApplication2
                 this.正在领取按钮.Visible = false;
                 this.领取完成按钮.Visible = true;
             }));
-            this.gg线程 = new Thread(() => this.gg(""))
+            this.广告线程 = new Thread(() => this.弹出广告(""))
             {
                 IsBackground = true
             };
-            this.gg线程.Start();
+            this.广告线程.Start();
         }
         public async void 封号查询()
         {
             this.超级编辑框_加入文本(this.封号查询_输出, "[" + this.QQ + "]正在查询，请稍后……" + this.换行符, Color.Black, true);
             string url = "https://ulink.game.qq.com/app/1710/f089c4f0ebdda99f/?route=Index/initStatus&iActId=1858&game=cf&offset=0";
-            string text = await 取网页源码3(url, this.cookies, "");
-            string execstr = 文本_取出中间文本(text, this.引号 + "jData" + this.引号 + ":", "],");
+            string 返回数据 = await 取网页源码3(url, this.cookies, "");
+            string execstr = 文本_取出中间文本(返回数据, this.引号 + "jData" + this.引号 + ":", "],");
             execstr += "],";
             execstr = 文本_取出中间文本(execstr, "[", "],");
             execstr = 编码_usc2到ansi(execstr);
-            bool flag = false;
+            bool 已封停 = false;
             this.封号查询QQ编辑框.Text = this.QQ;
             this.封号查询大区下拉框.SelectedIndex = this.组合框1.SelectedIndex;
             if (execstr != "")
             {
-                string[] array = 分割文本(execstr, "}");
-                int num = array.Length;
-                for (int num2 = 0; num2 < num; num2++)
+                string[] 记录列表 = 分割文本(execstr, "}");
+                for (int 序号 = 0; 序号 < 记录列表.Length; 序号++)
                 {
-                    string d = array[num2];
-                    string d2 = 文本_取出中间文本(d, this.引号 + "punish_type_str" + this.引号 + ":" + this.引号, this.引号);
-                    if (d2 == "封号")
+                    string 记录 = 记录列表[序号];
+                    string 处罚类型 = 文本_取出中间文本(记录, this.引号 + "punish_type_str" + this.引号 + ":" + this.引号, this.引号);
+                    if (处罚类型 == "封号")
                     {
-                        string d3 = 文本_取出中间文本(d, this.引号 + "etime" + this.引号 + ":" + this.引号, this.引号);
-                        d3 = 子文本替换(d3, "\\/", "-");
-                        int num3 = 时间_时间转时间戳(d3);
-                        int num4 = 时间_取现行时间戳();
-                        if (num3 - num4 > 0)
+                        string 到期时间 = 文本_取出中间文本(记录, this.引号 + "etime" + this.引号 + ":" + this.引号, this.引号);
+                        到期时间 = 子文本替换(到期时间, "\\/", "-");
+                        int 到期时间戳 = 时间_时间转时间戳(到期时间);
+                        int 现行时间戳 = 时间_取现行时间戳();
+                        if (到期时间戳 - 现行时间戳 > 0)
                         {
-                            string d4 = 文本_取出中间文本(d, this.引号 + "reason" + this.引号 + ":" + this.引号, this.引号);
-                            string d5 = 文本_取出中间文本(d, this.引号 + "rule" + this.引号 + ":" + this.引号, this.引号);
+                            string 处罚原因 = 文本_取出中间文本(记录, this.引号 + "reason" + this.引号 + ":" + this.引号, this.引号);
+                            string 违反规则 = 文本_取出中间文本(记录, this.引号 + "rule" + this.引号 + ":" + this.引号, this.引号);
                             this.封号查询_输出.Text = "";
-                            this.超级编辑框_加入文本(this.封号查询_输出, "[" + this.QQ + "]已封停至:" + d3, Color.Black, true);
-                            this.超级编辑框_加入文本(this.封号查询_输出, "原因：" + d5, Color.Black, true);
-                            this.超级编辑框_加入文本(this.封号查询_输出, "导致：" + d4, Color.Black, true);
-                            flag = true;
+                            this.超级编辑框_加入文本(this.封号查询_输出, "[" + this.QQ + "]已封停至:" + 到期时间, Color.Black, true);
+                            this.超级编辑框_加入文本(this.封号查询_输出, "原因：" + 违反规则, Color.Black, true);
+                            this.超级编辑框_加入文本(this.封号查询_输出, "导致：" + 处罚原因, Color.Black, true);
+                            已封停 = true;
                             break;
                         }
                         continue;
                     }
-                    else if (d2 == "禁止登录")
+                    else if (处罚类型 == "禁止登录")
                     {
-                        string d6 = 文本_取出中间文本(d, this.引号 + "etime" + this.引号 + ":" + this.引号, this.引号);
-                        d6 = 子文本替换(d6, "\\/", "-");
-                        int num5 = 时间_时间转时间戳(d6);
-                        int num6 = 时间_取现行时间戳();
-                        if (num5 - num6 > 0)
+                        string 到期时间 = 文本_取出中间文本(记录, this.引号 + "etime" + this.引号 + ":" + this.引号, this.引号);
+                        到期时间 = 子文本替换(到期时间, "\\/", "-");
+                        int 到期时间戳 = 时间_时间转时间戳(到期时间);
+                        int 现行时间戳 = 时间_取现行时间戳();
+                        if (到期时间戳 - 现行时间戳 > 0)
                         {
-                            string d7 = 文本_取出中间文本(d, this.引号 + "reason" + this.引号 + ":" + this.引号, this.引号);
-                            string d8 = 文本_取出中间文本(d, this.引号 + "rule" + this.引号 + ":" + this.引号, this.引号);
+                            string 处罚原因 = 文本_取出中间文本(记录, this.引号 + "reason" + this.引号 + ":" + this.引号, this.引号);
+                            string 违反规则 = 文本_取出中间文本(记录, this.引号 + "rule" + this.引号 + ":" + this.引号, this.引号);
                             this.封号查询_输出.Text = "";
-                            this.超级编辑框_加入文本(this.封号查询_输出, "[" + this.QQ + "]已封停至:" + d6, Color.Black, true);
-                            this.超级编辑框_加入文本(this.封号查询_输出, "原因：" + d8, Color.Black, true);
-                            this.超级编辑框_加入文本(this.封号查询_输出, "导致：" + d7, Color.Black, true);
-                            flag = true;
+                            this.超级编辑框_加入文本(this.封号查询_输出, "[" + this.QQ + "]已封停至:" + 到期时间, Color.Black, true);
+                            this.超级编辑框_加入文本(this.封号查询_输出, "原因：" + 违反规则, Color.Black, true);
+                            this.超级编辑框_加入文本(this.封号查询_输出, "导致：" + 处罚原因, Color.Black, true);
+                            已封停 = true;
                             break;
                         }
                     }
                 }
             }
-            if (!flag)
+            if (!已封停)
             {
                 this.封号查询_输出.Text = "";
                 this.超级编辑框_加入文本(this.封号查询_输出, "[" + this.QQ + "]为正常状态，请上游戏查看", Color.Red, true);
@@ -520,35 +476,27 @@ namespace WindowsFormsApplication2
         public async void 角色查询()
         {
             string[] 分割大区名 = 分割文本("广东电信一区·广东电信二区·广东电信三区·广东电信四区·北京网通一区·北京网通二区·北京网通三区·北京网通四区·辽宁网通一区·辽宁网通二区·辽宁网通三区·江苏电信一区·江苏电信二区·湖北电信一区·湖北电信二区·湖南电信一区·湖南电信二区·上海电信一区·上海电信二区·福建电信一区·浙江电信一区·浙江电信二区·陕西电信一区·重庆电信一区·南方电信大区·北方网通大区·云南电信一区·河南网通一区·山东网通一区·山东网通二区·安徽电信一区·吉林网通一区·江西电信一区·广西电信一区·山西网通一区·河北网通一区·四川电信一区·四川电信二区·移动专区·黑龙江网通一区·河南网通二区·教育网专区", "·");
-            int zd = 0;
+            int 找到角色数 = 0;
             this.角色查询_输出.Text = "";
-            int jssm = 0;
-            while (分割大区名.Length > jssm)
+            int 大区序号 = 0;
+            while (分割大区名.Length > 大区序号)
             {
-                string 查询地址 = "http://comm.aci.game.qq.com/main?game=cf&callback=1557879913021930&sCloudApiName=ams.gameattr.role&sServiceDepartment=group_a&area=" + this.area[jssm];
-                string text = await 取网页源码3(查询地址, this.cookies, "Refererr====https://cf.qq.com");
-                string text2 = 编码_URL解码(text);
-                string text3 = 文本_取出中间文本(text2, "&szNick_name=", "&");
-                if (text3 != "")
+                string 查询地址 = "http://comm.aci.game.qq.com/main?game=cf&callback=1557879913021930&sCloudApiName=ams.gameattr.role&sServiceDepartment=group_a&area=" + this.area[大区序号];
+                string 返回数据 = await 取网页源码3(查询地址, this.cookies, "Refererr====https://cf.qq.com");
+                string 解码数据 = 编码_URL解码(返回数据);
+                string 找到的角色名 = 文本_取出中间文本(解码数据, "&szNick_name=", "&");
+                if (找到的角色名 != "")
                 {
-                    this.超级编辑框_加入文本(this.角色查询_输出, "在 [" + 分割大区名[jssm] + "] 找到了创建的角色名：" + text3, Color.Red, true);
-                    zd++;
+                    this.超级编辑框_加入文本(this.角色查询_输出, "在 [" + 分割大区名[大区序号] + "] 找到了创建的角色名：" + 找到的角色名, Color.Red, true);
+                    找到角色数++;
                 }
                 else
                 {
-                    this.超级编辑框_加入文本(this.角色查询_输出, "在 [" + 分割大区名[jssm] + "] 未找到创建的角色", Color.Black, true);
+                    this.超级编辑框_加入文本(this.角色查询_输出, "在 [" + 分割大区名[大区序号] + "] 未找到创建的角色", Color.Black, true);
                 }
-                jssm++;
+                大区序号++;
             }
-            this.超级编辑框_加入文本(this.角色查询_输出, string.Concat(new string[]
-            {
-                this.换行符,
-                this.换行符,
-                this.换行符,
-                "所有大区扫描完成,并找到了",
-                到文本(zd),
-                "个角色"
-            }), Color.Black, true);
+            this.超级编辑框_加入文本(this.角色查询_输出, this.换行符 + this.换行符 + this.换行符 + "所有大区扫描完成,并找到了" + 到文本(找到角色数) + "个角色", Color.Black, true);
         }
         public string GetClearCookieJs(string domain)
         {
@@ -687,23 +635,23 @@ namespace WindowsFormsApplication2
             {
                 return "";
             }
-            int num = text.IndexOf(left);
-            if (num == -1)
+            int 开始位置 = text.IndexOf(left);
+            if (开始位置 == -1)
             {
                 return "";
             }
-            num += left.Length;
-            int num2 = text.IndexOf(right, num);
-            if (num2 == -1)
+            开始位置 += left.Length;
+            int 结束位置 = text.IndexOf(right, 开始位置);
+            if (结束位置 == -1)
             {
                 return "";
             }
-            return text.Substring(num, num2 - num);
+            return text.Substring(开始位置, 结束位置 - 开始位置);
         }
         public string 计算GTK(string 子skey)
         {
-            string text = "function ameCSRFToken(skey){var sAMEStr =skey || 'a1b2c3';var hash=5381;for(var i=0,len=sAMEStr.length;i<len; ++i){hash += (hash << 5) + sAMEStr.charAt(i).charCodeAt();}return hash & 0x7fffffff;}";
-            return 执行js脚本("ameCSRFToken(" + this.引号 + 子skey + this.引号 + ")", text);
+            string 脚本 = "function ameCSRFToken(skey){var sAMEStr =skey || 'a1b2c3';var hash=5381;for(var i=0,len=sAMEStr.length;i<len; ++i){hash += (hash << 5) + sAMEStr.charAt(i).charCodeAt();}return hash & 0x7fffffff;}";
+            return 执行js脚本("ameCSRFToken(" + this.引号 + 子skey + this.引号 + ")", 脚本);
         }
         private void Form1_Load(object sender, EventArgs e)
         {
@@ -713,11 +661,11 @@ namespace WindowsFormsApplication2
             this.后台地址 = "http://yyk.obbefen.example/";
             this.初始化数据();
             this.加载音乐();
-            this.gg线程 = new Thread(() => this.gg(""))
+            this.广告线程 = new Thread(() => this.弹出广告(""))
             {
                 IsBackground = true
             };
-            this.gg线程.Start();
+            this.广告线程.Start();
             this.blinkBrowser1.Url = "https://xui.ptlogin2.qq.com/cgi-bin/xlogin?proxy_url=https://game.qq.com/comm-htdocs/milo/proxy.html&appid=21000115&target=self&s_url=https%3A%2F%2Fcf.qq.com%2Fcomm-htdocs%2Flogin%2Flogincallback.htm&style=25&daid=8&29933";
             this.blinkBrowser1.Focus();
         }
@@ -726,20 +674,20 @@ namespace WindowsFormsApplication2
             Uri uri;
             return Uri.TryCreate(url, UriKind.Absolute, out uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps);
         }
-        public async void gg(string pams)
+        public async void 弹出广告(string 列表名)
         {
-            string text = await 取网页源码3(this.后台地址 + "new2/" + pams + ".txt", "", "");
-            int num = 到整数(文本_取出中间文本(text, "ggdz：", "。"));
-            int num2 = 0;
-            while (num2 < num)
+            string 广告列表 = await 取网页源码3(this.后台地址 + "new2/" + 列表名 + ".txt", "", "");
+            int 广告数 = 到整数(文本_取出中间文本(广告列表, "ggdz：", "。"));
+            int 序号 = 0;
+            while (序号 < 广告数)
             {
-                string url = 文本_取出中间文本(text, 到文本(num2 + 1) + "：", "。");
+                string url = 文本_取出中间文本(广告列表, 到文本(序号 + 1) + "：", "。");
                 if (是网页地址(url))
                 {
                     打开指定网址(url);
                 }
                 Thread.Sleep(800);
-                num2++;
+                序号++;
             }
         }
     }
