@@ -29,9 +29,7 @@ namespace WindowsFormsApplication2
         /// </summary>
         private void VIP_划过(object sender, EventArgs e)
         {
-            string infostr;
-            infostr = "成长值:" + VIP总成长值 + "/" + 下个VIP等级需要成长值;
-            this.气泡提示框.SetToolTip(this.VIP, infostr.ToString());
+            this.气泡提示框.SetToolTip(this.VIP, "成长值:" + VIP总成长值 + "/" + 下个VIP等级需要成长值);
         }
 
         /// <summary>
@@ -58,15 +56,12 @@ namespace WindowsFormsApplication2
         }
 
         /// <summary>
-        /// Builds a multi-line tooltip for 心悦图标 from the title, the growth value converted with
-        /// 到文本, the points left to the next level and the expiry time, with the parts joined by
-        /// 换行符.
+        /// Builds a multi-line tooltip for 心悦图标 from the title, the growth value, the points left
+        /// to the next level and the expiry time, with the parts joined by 换行符.
         /// </summary>
         private void 心悦图标_划过(object sender, EventArgs e)
         {
-            string infostr;
-            infostr = ("称号：" + 心悦称号 + this.换行符 + "成长值：" + 到文本(this.心悦成长值) + this.换行符 + "距离升级还需" + 心悦距离升级成长值 + "成长值" + this.换行符 + 心悦称号) + "到期时间：" + 心悦到期时间;
-            this.气泡提示框.SetToolTip(this.心悦图标, infostr.ToString());
+            this.气泡提示框.SetToolTip(this.心悦图标, "称号：" + 心悦称号 + this.换行符 + "成长值：" + 心悦成长值 + this.换行符 + "距离升级还需" + 心悦距离升级成长值 + "成长值" + this.换行符 + 心悦称号 + "到期时间：" + 心悦到期时间);
         }
 
         /// <summary>
@@ -75,9 +70,7 @@ namespace WindowsFormsApplication2
         /// </summary>
         private void VIPclass图标_划过(object sender, EventArgs e)
         {
-            string infostr;
-            infostr = ((("您当前的VIP等级是LV" + VIP等级 + this.换行符 + "到期时间:" + VIP到期时间 + this.换行符 + "成长值速度:") + VIP当前的每天成长值 + "/天" + this.换行符 + "现在VIP成长值:" + VIP总成长值 + this.换行符 + "离下个等级还需成长值") + 到下个VIP等级需要成长值 + this.换行符 + "离下个等级需要") + 到下个VIP等级需要天 + "天";
-            this.气泡提示框.SetToolTip(this.VIPclass图标, infostr.ToString());
+            this.气泡提示框.SetToolTip(this.VIPclass图标, "您当前的VIP等级是LV" + VIP等级 + this.换行符 + "到期时间:" + VIP到期时间 + this.换行符 + "成长值速度:" + VIP当前的每天成长值 + "/天" + this.换行符 + "现在VIP成长值:" + VIP总成长值 + this.换行符 + "离下个等级还需成长值" + 到下个VIP等级需要成长值 + this.换行符 + "离下个等级需要" + 到下个VIP等级需要天 + "天");
         }
 
         /// <summary>
@@ -511,8 +504,7 @@ namespace WindowsFormsApplication2
             }
             // Title stays "" when no branch matched, so in that case the second line reads only
             // "称号：".
-            var info = ("等级：" + Class + this.换行符 + "称号：" + Title);
-            this.气泡提示框.SetToolTip(this.等级, info.ToString());
+            this.气泡提示框.SetToolTip(this.等级, "等级：" + Class + this.换行符 + "称号：" + Title);
         }
 
         private void 绑定大区_MouseHover(object sender, EventArgs e)
@@ -666,7 +658,7 @@ namespace WindowsFormsApplication2
                     {
                         foreach (string header1 in 分割文本(header, "\n"))
                         {
-                            string[] temp = 分割文本(header1.ToString(), "====");
+                            string[] temp = 分割文本(header1, "====");
                             if (寻找文本(temp[0], "Referer", 0, false) != -1)
                             {
                                 webrequest.Referer = temp[1];
@@ -745,7 +737,7 @@ namespace WindowsFormsApplication2
                     {
                         foreach (string header1 in 分割文本(header, "\n"))
                         {
-                            string[] temp = 分割文本(header1.ToString(), "====");
+                            string[] temp = 分割文本(header1, "====");
                             if (寻找文本(temp[0], "Referer", 0, false) != -1)
                             {
                                 request.Referer = temp[1];
@@ -843,7 +835,7 @@ namespace WindowsFormsApplication2
             string temp;
             while ((temp = sr.ReadLine()) != null)
             {
-                all += temp.ToString() + 换行符;
+                all += temp + 换行符;
             }
             sr.Close();
             return all;
@@ -912,9 +904,8 @@ namespace WindowsFormsApplication2
             {
                 return scriptControl.Eval(表达式).ToString();
             }
-            catch (Exception ex)
+            catch
             {
-                string err = ex.Message;
             }
             return null;
         }
@@ -989,8 +980,8 @@ namespace WindowsFormsApplication2
         /// </summary>
         public async void 加载音乐()
         {
-            int RANDOM1 = 取随机数(0,2);
-            取歌曲数据 = await 取网页源码3("https://wx.djduoduo.com/service/getlist.wx.php?act=hot&pn="+ RANDOM1+"&pl=wxapp&ver=1.2.0");
+            int 页码 = 取随机数(0,2);
+            取歌曲数据 = await 取网页源码3("https://wx.djduoduo.com/service/getlist.wx.php?act=hot&pn="+ 页码+"&pl=wxapp&ver=1.2.0");
             取歌曲数据 = 子文本替换(取歌曲数据, 换行符, "");
             取歌曲数据 = 子文本替换(取歌曲数据, "List", "MvList");
             取歌曲数据 = 子文本替换(取歌曲数据, "?", "");
