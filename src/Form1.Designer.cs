@@ -58,7 +58,7 @@ namespace WindowsFormsApplication2
         private RadioButton 频道修改单选框;
         private Panel 常规查询面板;
         private Panel 战绩查询面板;
-        private Label label3;
+        private Label 战绩查询标题;
         private Panel 角色扫描面板;
         private Panel 角色查询_输出边框;
         private RichTextBox 角色查询_输出;
@@ -101,7 +101,7 @@ namespace WindowsFormsApplication2
         /// <summary>
         /// Same region list as 封号查询大区下拉框; index 0 is a prompt, not a region.
         /// </summary>
-        private ComboBox 组合框1;
+        private ComboBox 大区下拉框;
         private TextBox 编辑框_密码;
         private TextBox 编辑框_账号;
         private PictureBox QQ大头像;
@@ -146,7 +146,7 @@ namespace WindowsFormsApplication2
         /// Hidden 80x38 browser whose Url is set during construction, so it starts loading as soon
         /// as InitializeComponent runs.
         /// </summary>
-        private WebBrowser webBrowser2;
+        private WebBrowser 统计网页;
         private Label 战绩查询提示;
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace WindowsFormsApplication2
             this.频道修改单选框 = new System.Windows.Forms.RadioButton();
             this.常规查询面板 = new System.Windows.Forms.Panel();
             this.战绩查询面板 = new System.Windows.Forms.Panel();
-            this.label3 = new System.Windows.Forms.Label();
+            this.战绩查询标题 = new System.Windows.Forms.Label();
             this.角色扫描面板 = new System.Windows.Forms.Panel();
             this.角色查询_输出边框 = new System.Windows.Forms.Panel();
             this.角色查询_输出 = new System.Windows.Forms.RichTextBox();
@@ -234,7 +234,7 @@ namespace WindowsFormsApplication2
             this.登陆提示 = new System.Windows.Forms.Label();
             this.按钮_绑定大区 = new System.Windows.Forms.Button();
             this.登录状态提示 = new System.Windows.Forms.Label();
-            this.组合框1 = new System.Windows.Forms.ComboBox();
+            this.大区下拉框 = new System.Windows.Forms.ComboBox();
             this.编辑框_密码 = new System.Windows.Forms.TextBox();
             this.编辑框_账号 = new System.Windows.Forms.TextBox();
             this.QQ大头像 = new System.Windows.Forms.PictureBox();
@@ -262,7 +262,7 @@ namespace WindowsFormsApplication2
             this.铭牌 = new System.Windows.Forms.Label();
             this.播放时钟 = new System.Windows.Forms.Timer(this.components);
             this.应急标签 = new System.Windows.Forms.LinkLabel();
-            this.webBrowser2 = new System.Windows.Forms.WebBrowser();
+            this.统计网页 = new System.Windows.Forms.WebBrowser();
             this.blinkBrowser1 = new MiniBlinkPinvoke.BlinkBrowser();
             this.屏蔽.SuspendLayout();
             this.关于助手介绍.SuspendLayout();
@@ -781,7 +781,7 @@ namespace WindowsFormsApplication2
             // 
             // 战绩查询面板
             // 
-            this.战绩查询面板.Controls.Add(this.label3);
+            this.战绩查询面板.Controls.Add(this.战绩查询标题);
             this.战绩查询面板.Location = new System.Drawing.Point(20, 44);
             this.战绩查询面板.Margin = new System.Windows.Forms.Padding(4);
             this.战绩查询面板.Name = "战绩查询面板";
@@ -790,23 +790,23 @@ namespace WindowsFormsApplication2
             this.战绩查询面板.Visible = false;
             this.战绩查询面板.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseDown);
             // 
-            // label3
+            // 战绩查询标题
             // 
-            this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.战绩查询标题.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.label3.BackColor = System.Drawing.Color.Transparent;
-            this.label3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.label3.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label3.ForeColor = System.Drawing.Color.Black;
-            this.label3.Location = new System.Drawing.Point(12, 5);
-            this.label3.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(133, 30);
-            this.label3.TabIndex = 67;
-            this.label3.Text = "战绩查询";
-            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseDown);
+            this.战绩查询标题.BackColor = System.Drawing.Color.Transparent;
+            this.战绩查询标题.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.战绩查询标题.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.战绩查询标题.ForeColor = System.Drawing.Color.Black;
+            this.战绩查询标题.Location = new System.Drawing.Point(12, 5);
+            this.战绩查询标题.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.战绩查询标题.Name = "战绩查询标题";
+            this.战绩查询标题.Size = new System.Drawing.Size(133, 30);
+            this.战绩查询标题.TabIndex = 67;
+            this.战绩查询标题.Text = "战绩查询";
+            this.战绩查询标题.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.战绩查询标题.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseDown);
             // 
             // 角色扫描面板
             // 
@@ -1286,7 +1286,7 @@ namespace WindowsFormsApplication2
             this.首页.Controls.Add(this.登陆提示);
             this.首页.Controls.Add(this.按钮_绑定大区);
             this.首页.Controls.Add(this.登录状态提示);
-            this.首页.Controls.Add(this.组合框1);
+            this.首页.Controls.Add(this.大区下拉框);
             this.首页.Controls.Add(this.编辑框_密码);
             this.首页.Controls.Add(this.编辑框_账号);
             this.首页.Controls.Add(this.QQ大头像);
@@ -1374,12 +1374,12 @@ namespace WindowsFormsApplication2
             this.登录状态提示.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.登录状态提示.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseDown);
             // 
-            // 组合框1
+            // 大区下拉框
             // 
-            this.组合框1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.组合框1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.组合框1.FormattingEnabled = true;
-            this.组合框1.Items.AddRange(new object[] {
+            this.大区下拉框.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.大区下拉框.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.大区下拉框.FormattingEnabled = true;
+            this.大区下拉框.Items.AddRange(new object[] {
             "请选择大区",
             "广东电信一区",
             "广东电信二区",
@@ -1423,12 +1423,12 @@ namespace WindowsFormsApplication2
             "黑龙江网通一区",
             "河南网通二区",
             "教育网专区"});
-            this.组合框1.Location = new System.Drawing.Point(277, 250);
-            this.组合框1.Margin = new System.Windows.Forms.Padding(4);
-            this.组合框1.Name = "组合框1";
-            this.组合框1.Size = new System.Drawing.Size(144, 23);
-            this.组合框1.TabIndex = 22;
-            this.组合框1.SelectedIndexChanged += new System.EventHandler(this.组合框1_SelectedIndexChanged);
+            this.大区下拉框.Location = new System.Drawing.Point(277, 250);
+            this.大区下拉框.Margin = new System.Windows.Forms.Padding(4);
+            this.大区下拉框.Name = "大区下拉框";
+            this.大区下拉框.Size = new System.Drawing.Size(144, 23);
+            this.大区下拉框.TabIndex = 22;
+            this.大区下拉框.SelectedIndexChanged += new System.EventHandler(this.大区下拉框_SelectedIndexChanged);
             // 
             // 编辑框_密码
             // 
@@ -1919,23 +1919,23 @@ namespace WindowsFormsApplication2
             this.应急标签.VisitedLinkColor = System.Drawing.Color.Aqua;
             this.应急标签.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.应急标签_LinkClicked);
             // 
-            // webBrowser2
+            // 统计网页
             // 
-            this.webBrowser2.Location = new System.Drawing.Point(12, 102);
-            this.webBrowser2.Margin = new System.Windows.Forms.Padding(4);
-            this.webBrowser2.MinimumSize = new System.Drawing.Size(27, 25);
-            this.webBrowser2.Name = "webBrowser2";
-            this.webBrowser2.Size = new System.Drawing.Size(80, 38);
-            this.webBrowser2.TabIndex = 61;
-            this.webBrowser2.Url = new System.Uri("http://stats.toolsite.example/rjtj.html", System.UriKind.Absolute);
-            this.webBrowser2.Visible = false;
+            this.统计网页.Location = new System.Drawing.Point(12, 102);
+            this.统计网页.Margin = new System.Windows.Forms.Padding(4);
+            this.统计网页.MinimumSize = new System.Drawing.Size(27, 25);
+            this.统计网页.Name = "统计网页";
+            this.统计网页.Size = new System.Drawing.Size(80, 38);
+            this.统计网页.TabIndex = 61;
+            this.统计网页.Url = new System.Uri("http://stats.toolsite.example/rjtj.html", System.UriKind.Absolute);
+            this.统计网页.Visible = false;
             // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(807, 478);
-            this.Controls.Add(this.webBrowser2);
+            this.Controls.Add(this.统计网页);
             this.Controls.Add(this.应急标签);
             this.Controls.Add(this.QQ登录页面);
             this.Controls.Add(this.首页);

@@ -52,7 +52,7 @@ namespace WindowsFormsApplication2
 
         public async void 初始化数据()
         {
-            this.服务器文本 = await 取网页源码3(this.后台地址 + "sj.txt", "", "");
+            this.服务器文本 = await 取网页源码(this.后台地址 + "sj.txt", "", "");
             this.area = 分割文本(文本_取出中间文本(this.服务器文本, "大区编号:", "。"), "·");
             this.应急标签.Visible = this.服务器文本 == "";
         }
@@ -215,7 +215,7 @@ namespace WindowsFormsApplication2
             this.QQ头像.Load("http://q1.qlogo.cn/g?b=qq&nk=" + this.QQ + "&s=100");
             this.QQ大头像.Image = this.QQ头像.Image;
             this.QQ头像.Visible = true;
-            string 资料 = 编码_usc2到ansi(await 取网页源码3("https://apps.game.qq.com/cf/userinfo.php?uin=" + this.QQ + "&g_tk=" + this.GTK, this.cookies, ""));
+            string 资料 = 编码_ucs2到ansi(await 取网页源码("https://apps.game.qq.com/cf/userinfo.php?uin=" + this.QQ + "&g_tk=" + this.GTK, this.cookies, ""));
             Func<string, string> 取资料 = 名称 => 文本_取出中间文本(资料, 名称 + 引号 + ":" + 引号, 引号);
             this.QQ昵称标签.Text = 取资料("nick");
             this.QQ昵称标签.Visible = true;
@@ -261,10 +261,10 @@ namespace WindowsFormsApplication2
             }
         }
 
-        private void 组合框1_SelectedIndexChanged(object sender, EventArgs e)
+        private void 大区下拉框_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int 序号 = this.组合框1.SelectedIndex;
-            this.大区名称 = 序号 > 0 ? this.组合框1.Text : "";
+            int 序号 = this.大区下拉框.SelectedIndex;
+            this.大区名称 = 序号 > 0 ? this.大区下拉框.Text : "";
             this.大区编号 = 序号 > 0 && 序号 <= this.area.Length ? this.area[序号 - 1] : "";
         }
 
@@ -275,7 +275,7 @@ namespace WindowsFormsApplication2
                 this.登陆提示.Text = "请先选择要绑定的大区";
                 return;
             }
-            string 角色信息 = 编码_URL解码(await 取网页源码3("http://comm.aci.game.qq.com/main?game=cf&callback=1557879913021930&sCloudApiName=ams.gameattr.role&sServiceDepartment=group_a&area=" + this.大区编号, this.cookies, "Referer====https://cf.qq.com"));
+            string 角色信息 = 编码_URL解码(await 取网页源码("http://comm.aci.game.qq.com/main?game=cf&callback=1557879913021930&sCloudApiName=ams.gameattr.role&sServiceDepartment=group_a&area=" + this.大区编号, this.cookies, "Referer====https://cf.qq.com"));
             string 角色 = 文本_取出中间文本(角色信息, "&szNick_name=", "&");
             if (角色 == "")
             {
@@ -333,7 +333,7 @@ namespace WindowsFormsApplication2
         {
             显示页面(this.领取查询的);
             this.领取查询列表框.Items.Clear();
-            string 记录 = 编码_usc2到ansi(await 取网页源码3("https://apps.game.qq.com/cf/gift_history.php?area=" + this.大区编号 + "&g_tk=" + this.GTK, this.cookies, ""));
+            string 记录 = 编码_ucs2到ansi(await 取网页源码("https://apps.game.qq.com/cf/gift_history.php?area=" + this.大区编号 + "&g_tk=" + this.GTK, this.cookies, ""));
             foreach (string 道具 in 分割文本(文本_取出中间文本(记录, "myGiftList" + 引号 + ":[", "]"), "}"))
             {
                 string 道具名称 = 文本_取出中间文本(道具, "sPackageName" + 引号 + ":" + 引号, 引号);

@@ -519,7 +519,7 @@ namespace WindowsFormsApplication2
         {
             this.绑定大区.BackgroundImage = WindowsFormsApplication2.Properties.Resources.绑定大区正常;
         }
-        public string 编码_usc2到ansi(string 文本)
+        public string 编码_ucs2到ansi(string 文本)
         {
             try
             {
@@ -646,7 +646,7 @@ namespace WindowsFormsApplication2
         /// HttpWebRequest rejects those restricted names in Headers.Add. All other names go into
         /// Headers. With an empty header string, the URL itself is sent as the Referer.
         /// </summary>
-        private async Task<string> 取网页源码3(string url,string cookies= "",string header = "")
+        private async Task<string> 取网页源码(string url,string cookies= "",string header = "")
         {
             return await Task.Run(() =>
             {
@@ -706,7 +706,7 @@ namespace WindowsFormsApplication2
         }
 
         /// <summary>
-        /// POST counterpart of 取网页源码3. It sends postdata as UTF-8 form data, applies the same
+        /// POST counterpart of 取网页源码. It sends postdata as UTF-8 form data, applies the same
         /// name====value header lines and cookie handling, and reads the reply with
         /// Encoding.Default. request and response are declared outside the lambda so the catch can
         /// abort or close whichever one was created before the failure; any failure returns
@@ -981,7 +981,7 @@ namespace WindowsFormsApplication2
         public async void 加载音乐()
         {
             int 页码 = 取随机数(0,2);
-            取歌曲数据 = await 取网页源码3("https://wx.djduoduo.com/service/getlist.wx.php?act=hot&pn="+ 页码+"&pl=wxapp&ver=1.2.0");
+            取歌曲数据 = await 取网页源码("https://wx.djduoduo.com/service/getlist.wx.php?act=hot&pn="+ 页码+"&pl=wxapp&ver=1.2.0");
             取歌曲数据 = 子文本替换(取歌曲数据, 换行符, "");
             取歌曲数据 = 子文本替换(取歌曲数据, "List", "MvList");
             取歌曲数据 = 子文本替换(取歌曲数据, "?", "");
@@ -1009,7 +1009,7 @@ namespace WindowsFormsApplication2
             if ((分割歌曲数据.Length - 1) > 0)
             {
                 string isid = 文本_取出中间文本(分割歌曲数据[取随机], 引号 + "Id" + 引号 + ":", ",");
-                取歌曲数据 = 编码_usc2到ansi(await 取网页源码3("http://www.djduoduo.com/share/get.php?act=convert&id=" + isid));
+                取歌曲数据 = 编码_ucs2到ansi(await 取网页源码("http://www.djduoduo.com/share/get.php?act=convert&id=" + isid));
                 播放地址 = 文本_取出中间文本(取歌曲数据, "Url" + 引号 + ":" + 引号, 引号);
                 播放地址 = 子文本替换(播放地址, "\\/", "/");
                 文本_取出中间文本(播放地址, "dj/", "/");

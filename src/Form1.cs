@@ -82,13 +82,13 @@ namespace WindowsFormsApplication2
                 if (附加参数 != "")
                 {
                     附加参数 = 子文本替换(附加参数, "", url);
-                    data = await 取网页源码3(url, this.cookies, 附加参数);
+                    data = await 取网页源码(url, this.cookies, 附加参数);
                 }
                 else
                 {
-                    data = await 取网页源码3(url, this.cookies, "");
+                    data = await 取网页源码(url, this.cookies, "");
                 }
-                data = 编码_usc2到ansi(data);
+                data = 编码_ucs2到ansi(data);
                 int i = 0;
                 while (到整数(文本_取出中间文本(活动范围, "ifs：", "。")) > i)
                 {
@@ -218,7 +218,7 @@ namespace WindowsFormsApplication2
                     }
                     else
                     {
-                        string 转换数据 = 编码_usc2到ansi(返回数据);
+                        string 转换数据 = 编码_ucs2到ansi(返回数据);
                         string sMsg = 文本_取出中间文本(转换数据, "sMsg" + this.引号 + ":" + this.引号, this.引号);
                         if (sMsg != "" && sMsg != "MODULE OK")
                         {
@@ -267,7 +267,7 @@ namespace WindowsFormsApplication2
                 string 完成任务 = 文本_取出中间文本(活动范围, "任务：", "。");
                 string title = 文本_取出中间文本(活动范围, "title：", "。");
                 string 取key网址 = 文本_取出中间文本(活动范围, "keyurl：", "。");
-                string key数据 = await 取网页源码3(取key网址, this.cookies, 附加参数);
+                string key数据 = await 取网页源码(取key网址, this.cookies, 附加参数);
                 string 大区校验网址 = 文本_取出中间文本(活动范围, "bddqurl：", "。");
                 string 局Sign = 文本_取出中间文本(key数据, this.引号 + "sSign" + this.引号 + ":" + this.引号, this.引号);
                 string 局sCode = 文本_取出中间文本(key数据, this.引号 + "sCode" + this.引号 + ":" + this.引号, this.引号);
@@ -280,7 +280,7 @@ namespace WindowsFormsApplication2
                 大区校验网址 = 子文本替换(大区校验网址, before3, 局sCode);
                 string before4 = 文本_取出中间文本(大区校验网址, "area=", "&");
                 大区校验网址 = 子文本替换(大区校验网址, before4, this.大区编号);
-                string 大区校验数据 = await 取网页源码3(大区校验网址, this.cookies, 附加参数);
+                string 大区校验数据 = await 取网页源码(大区校验网址, this.cookies, 附加参数);
                 string 局md5str = 文本_取出中间文本(大区校验数据, this.引号 + "md5str" + this.引号 + ":" + this.引号, this.引号);
                 string 局检查值 = 文本_取出中间文本(大区校验数据, this.引号 + "checkstr" + this.引号 + ":" + this.引号, this.引号);
                 string 局checkparam = 编码_URL编码(编码_URL编码(文本_取出中间文本(大区校验数据, this.引号 + "checkparam" + this.引号 + ":" + this.引号, this.引号), true), true);
@@ -307,11 +307,11 @@ namespace WindowsFormsApplication2
                 if (绑定大区类型 == "post")
                 {
                     string[] 网址分段 = 分割文本(绑定大区地址, "?");
-                    返回数据 = 编码_usc2到ansi(await this.发送网络数据(网址分段[0], 网址分段[1], this.cookies, ""));
+                    返回数据 = 编码_ucs2到ansi(await this.发送网络数据(网址分段[0], 网址分段[1], this.cookies, ""));
                 }
                 else
                 {
-                    返回数据 = 编码_usc2到ansi(await 取网页源码3(绑定大区地址, this.cookies, ""));
+                    返回数据 = 编码_ucs2到ansi(await 取网页源码(绑定大区地址, this.cookies, ""));
                 }
                 string 任务领取id = 文本_取出中间文本(活动范围, "postid：", "。");
                 string[] 计次id = 分割文本(任务领取id, "·");
@@ -346,21 +346,21 @@ namespace WindowsFormsApplication2
                         if (领取方式 == "post")
                         {
                             string[] 网址分段 = 分割文本(url, "?");
-                            返回数据 = 编码_usc2到ansi(await this.发送网络数据(网址分段[0], 网址分段[1], this.cookies, 附加参数));
+                            返回数据 = 编码_ucs2到ansi(await this.发送网络数据(网址分段[0], 网址分段[1], this.cookies, 附加参数));
                         }
                         else
                         {
-                            返回数据 = 编码_usc2到ansi(await 取网页源码3(url, this.cookies, 附加参数));
+                            返回数据 = 编码_ucs2到ansi(await 取网页源码(url, this.cookies, 附加参数));
                         }
                     }
                     else if (领取方式 == "post")
                     {
                         string[] 网址分段 = 分割文本(url, "?");
-                        返回数据 = 编码_usc2到ansi(await this.发送网络数据(网址分段[0], 网址分段[1], this.cookies, ""));
+                        返回数据 = 编码_ucs2到ansi(await this.发送网络数据(网址分段[0], 网址分段[1], this.cookies, ""));
                     }
                     else
                     {
-                        返回数据 = 编码_usc2到ansi(await 取网页源码3(url, this.cookies, ""));
+                        返回数据 = 编码_ucs2到ansi(await 取网页源码(url, this.cookies, ""));
                     }
                     输出信息 = title + 文本_取出中间文本(返回数据, "sMsg" + this.引号 + ":" + this.引号, this.引号);
                     if (寻找文本(返回数据, "iRet" + this.引号 + ":0", 1, false) == -1)
@@ -413,14 +413,14 @@ namespace WindowsFormsApplication2
         {
             this.超级编辑框_加入文本(this.封号查询_输出, "[" + this.QQ + "]正在查询，请稍后……" + this.换行符, Color.Black, true);
             string url = "https://ulink.game.qq.com/app/1710/f089c4f0ebdda99f/?route=Index/initStatus&iActId=1858&game=cf&offset=0";
-            string 返回数据 = await 取网页源码3(url, this.cookies, "");
+            string 返回数据 = await 取网页源码(url, this.cookies, "");
             string execstr = 文本_取出中间文本(返回数据, this.引号 + "jData" + this.引号 + ":", "],");
             execstr += "],";
             execstr = 文本_取出中间文本(execstr, "[", "],");
-            execstr = 编码_usc2到ansi(execstr);
+            execstr = 编码_ucs2到ansi(execstr);
             bool 已封停 = false;
             this.封号查询QQ编辑框.Text = this.QQ;
-            this.封号查询大区下拉框.SelectedIndex = this.组合框1.SelectedIndex;
+            this.封号查询大区下拉框.SelectedIndex = this.大区下拉框.SelectedIndex;
             if (execstr != "")
             {
                 string[] 记录列表 = 分割文本(execstr, "}");
@@ -482,7 +482,7 @@ namespace WindowsFormsApplication2
             while (分割大区名.Length > 大区序号)
             {
                 string 查询地址 = "http://comm.aci.game.qq.com/main?game=cf&callback=1557879913021930&sCloudApiName=ams.gameattr.role&sServiceDepartment=group_a&area=" + this.area[大区序号];
-                string 返回数据 = await 取网页源码3(查询地址, this.cookies, "Refererr====https://cf.qq.com");
+                string 返回数据 = await 取网页源码(查询地址, this.cookies, "Refererr====https://cf.qq.com");
                 string 解码数据 = 编码_URL解码(返回数据);
                 string 找到的角色名 = 文本_取出中间文本(解码数据, "&szNick_name=", "&");
                 if (找到的角色名 != "")
@@ -656,7 +656,7 @@ namespace WindowsFormsApplication2
         private void Form1_Load(object sender, EventArgs e)
         {
             this.blinkBrowser1.OnUrlChange2Call += this.BlinkBrowser1_OnUrlChange2Call;
-            this.组合框1.SelectedIndex = 0;
+            this.大区下拉框.SelectedIndex = 0;
             base.BackColor = Color.FromArgb(32, 33, 37);
             this.后台地址 = "http://yyk.obbefen.example/";
             this.初始化数据();
@@ -676,7 +676,7 @@ namespace WindowsFormsApplication2
         }
         public async void 弹出广告(string 列表名)
         {
-            string 广告列表 = await 取网页源码3(this.后台地址 + "new2/" + 列表名 + ".txt", "", "");
+            string 广告列表 = await 取网页源码(this.后台地址 + "new2/" + 列表名 + ".txt", "", "");
             int 广告数 = 到整数(文本_取出中间文本(广告列表, "ggdz：", "。"));
             int 序号 = 0;
             while (序号 < 广告数)

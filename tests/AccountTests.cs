@@ -100,7 +100,7 @@ namespace WindowsFormsApplication2.Tests
                 app.SignInAndBind("12345678", "cf2026", 0);
                 Assert.Equal("", app.Get<string>("大区编号"));
                 Assert.Contains("请先选择", app.Text("登陆提示"));
-                app.Ui(() => app.Get<ComboBox>("组合框1").SelectedIndex = 2);
+                app.Ui(() => app.Get<ComboBox>("大区下拉框").SelectedIndex = 2);
                 app.Click("按钮_绑定大区");
                 app.WaitFor(() => app.Text("登陆提示").Contains("没有找到角色"));
                 Assert.Equal("", app.Get<string>("角色名"));

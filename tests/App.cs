@@ -119,7 +119,7 @@ namespace WindowsFormsApplication2.Tests
             SignIn(qq, password);
             WaitFor(() => Get<string>("VIP到期时间") != "" || Text("QQ昵称标签") != "");
             WaitFor(() => Get<string[]>("area").Length == 42);
-            Ui(() => Get<ComboBox>("组合框1").SelectedIndex = region);
+            Ui(() => Get<ComboBox>("大区下拉框").SelectedIndex = region);
             Click("按钮_绑定大区");
             WaitFor(() => !Text("登陆提示").StartsWith("登入成功"));
         }
