@@ -1787,7 +1787,7 @@ namespace WindowsFormsApplication2
             this.音乐图标.Size = new System.Drawing.Size(35, 32);
             this.音乐图标.TabIndex = 16;
             this.音乐图标.UseVisualStyleBackColor = true;
-            this.音乐图标.Click += new System.EventHandler(this.音乐图标_Click_1);
+            this.音乐图标.Click += new System.EventHandler(this.音乐图标_Click);
             this.音乐图标.MouseDown += new System.Windows.Forms.MouseEventHandler(this.音乐图标_MouseDown);
             this.音乐图标.MouseLeave += new System.EventHandler(this.音乐图标_离开);
             this.音乐图标.MouseHover += new System.EventHandler(this.音乐图标_划过);

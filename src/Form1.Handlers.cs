@@ -176,7 +176,7 @@ namespace WindowsFormsApplication2
             软件官网地址首页标签_Click(sender, e);
         }
 
-        private void 音乐图标_Click_1(object sender, EventArgs e)
+        private void 音乐图标_Click(object sender, EventArgs e)
         {
             if (取播放状态() == "playing")
             {

@@ -1008,11 +1008,10 @@ namespace WindowsFormsApplication2
 
             if ((分割歌曲数据.Length - 1) > 0)
             {
-                string isid = 文本_取出中间文本(分割歌曲数据[取随机], 引号 + "Id" + 引号 + ":", ",");
-                取歌曲数据 = 编码_ucs2到ansi(await 取网页源码("http://www.djduoduo.com/share/get.php?act=convert&id=" + isid));
+                string 歌曲id = 文本_取出中间文本(分割歌曲数据[取随机], 引号 + "Id" + 引号 + ":", ",");
+                取歌曲数据 = 编码_ucs2到ansi(await 取网页源码("http://www.djduoduo.com/share/get.php?act=convert&id=" + 歌曲id));
                 播放地址 = 文本_取出中间文本(取歌曲数据, "Url" + 引号 + ":" + 引号, 引号);
                 播放地址 = 子文本替换(播放地址, "\\/", "/");
-                文本_取出中间文本(播放地址, "dj/", "/");
                 播放地址 = "http:" + 播放地址;
                 播放音乐(播放地址);
                 // Restarts the one-second end check used by 播放时钟_周期事件 to move on to the next

@@ -482,7 +482,7 @@ namespace WindowsFormsApplication2
             while (分割大区名.Length > 大区序号)
             {
                 string 查询地址 = "http://comm.aci.game.qq.com/main?game=cf&callback=1557879913021930&sCloudApiName=ams.gameattr.role&sServiceDepartment=group_a&area=" + this.area[大区序号];
-                string 返回数据 = await 取网页源码(查询地址, this.cookies, "Refererr====https://cf.qq.com");
+                string 返回数据 = await 取网页源码(查询地址, this.cookies, "Referer====https://cf.qq.com");
                 string 解码数据 = 编码_URL解码(返回数据);
                 string 找到的角色名 = 文本_取出中间文本(解码数据, "&szNick_name=", "&");
                 if (找到的角色名 != "")
